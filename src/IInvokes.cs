@@ -1,0 +1,3 @@
+namespace Quest.Compare.General.SysInterfaces
+{
+}
