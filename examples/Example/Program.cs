@@ -35,7 +35,7 @@ namespace Example
             int nFound = 0;
             foreach (InstanceKey instancekey in dictionary.Keys)
             {
-                if (dictionary.ContainsKey(new InstanceKey(instancekey.TypeName, instancekey.ID)))
+                if (dictionary.ContainsKey(new InstanceKey(instancekey)))
                 {
                     nFound++;
                 }
