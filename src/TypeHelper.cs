@@ -140,7 +140,7 @@ namespace Quest.Compare.General.SysInterfaces
             /// <summary>
             /// Sizeof(decimal)
             /// </summary>
-            public static int DecimalSize = 12;
+            public static int DecimalSize = 16;
         } //struct TypeSizeOf
         #endregion
         

@@ -81,5 +81,11 @@ namespace Quest.Compare.General.SysInterfaces.Tests
             Assert.Equal(0, TypeHelper.AddEventHandlerIfCan(eventsource, "Missing",
                 new EventHandlerAdv((oSender, e) => { })));
         }
+
+        [Fact]
+        public void DecimalSizeIsSizeofDecimal()
+        {
+            Assert.Equal(sizeof(decimal), TypeHelper.TypeSizeof.DecimalSize);
+        }
     }
 }
