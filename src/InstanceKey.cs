@@ -160,7 +160,7 @@ namespace Quest.Compare.General.SysInterfaces
         /// <summary>
         /// Empty instance key.
         /// </summary>
-        public static InstanceKeyStruct Empty = new InstanceKeyStruct(null, -1);
+        public static InstanceKeyStruct Empty = new InstanceKeyStruct(null, UninitializedID);
 
         public const int UninitializedID = -1;
         public const string DefaultTypeName = "Default_Instance_Type";
